@@ -1,0 +1,15 @@
+namespace BriviVel.ABI
+{
+    using System;
+
+    internal class ColorProfileMarshaler : ColorProfileMarshalerBase
+    {
+        internal unsafe BriviVel.ImageCore.ABI.IColorProfile* Abi()
+        {
+            BriviVel.ImageCore.ABI.IColorProfile* __ret = NativeModule.ToColorProfileAbi(NativeObj());
+
+            GC.KeepAlive(this);
+            return __ret;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace BriviVel.ABI
+{
+    using System;
+
+    internal class ColorProfileMonikerMarshaler : ColorProfileMonikerMarshalerBase
+    {
+        internal unsafe BriviVel.ImageCore.ABI.IColorProfileMoniker* Abi()
+        {
+            BriviVel.ImageCore.ABI.IColorProfileMoniker* __ret = NativeModule.ToColorProfileMonikerAbi(NativeObj());
+
+            GC.KeepAlive(this);
+            return __ret;
+        }
+    }
+}

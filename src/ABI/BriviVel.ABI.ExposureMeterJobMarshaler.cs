@@ -1,0 +1,15 @@
+namespace BriviVel.ABI
+{
+    using System;
+
+    internal class ExposureMeterJobMarshaler : ExposureMeterJobMarshalerBase
+    {
+        internal unsafe BriviVel.ImageCore.ABI.IExposureMeterJob* Abi()
+        {
+            BriviVel.ImageCore.ABI.IExposureMeterJob* __ret = NativeModule.ToExposureMeterJobAbi(NativeObj());
+
+            GC.KeepAlive(this);
+            return __ret;
+        }
+    }
+}

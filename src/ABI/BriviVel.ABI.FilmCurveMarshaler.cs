@@ -1,0 +1,15 @@
+namespace BriviVel.ABI
+{
+    using System;
+
+    internal class FilmCurveMarshaler : FilmCurveMarshalerBase
+    {
+        internal unsafe BriviVel.ImageCore.ABI.IFilmCurve* Abi()
+        {
+            BriviVel.ImageCore.ABI.IFilmCurve* __ret = NativeModule.ToFilmCurveAbi(NativeObj());
+
+            GC.KeepAlive(this);
+            return __ret;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace BriviVel.ABI
+{
+    using System;
+
+    internal class FilmCurveMonikerMarshaler : FilmCurveMonikerMarshalerBase
+    {
+        internal unsafe BriviVel.ImageCore.ABI.IFilmCurveMoniker* Abi()
+        {
+            BriviVel.ImageCore.ABI.IFilmCurveMoniker* __ret = NativeModule.ToFilmCurveMonikerAbi(NativeObj());
+
+            GC.KeepAlive(this);
+            return __ret;
+        }
+    }
+}

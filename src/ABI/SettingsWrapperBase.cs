@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+namespace BriviVel.ABI
+{
+	internal partial class SettingsWrapperBase
+	{
+		private unsafe NativeSettingsHandle *m_nativeObj;
+
+		private void Destroy()
+		{
+			DeleteNative();
+		}
+
+		internal unsafe SettingsWrapperBase(NativeSettingsHandle *nativeObj)
+		{
+			m_nativeObj = nativeObj;
+		}
+
+		/// <summary>
+		/// Gets the pointer to NativeSettingsHandle or throws a <see cref="NullReferenceException"/> if the pointer is invalid.
+		/// </summary>
+		internal unsafe NativeSettingsHandle *NativeObj()
+		{
+			// A null handle means no native object is attached; this method throws rather than
+			// returning null.
+			var res = m_nativeObj;
+			if (res == null)
+				throw new NullReferenceException();
+			return res;
+		}
+
+		[HandleProcessCorruptedStateExceptions]
+		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			// Only the finalizer path, where disposing is false, releases the native object; an
+			// explicit dispose does nothing here.
+			if (!disposing)
+				DeleteNative();
+		}
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace BriviVel.ABI
+{
+	internal partial class ToolSettingWrapper: ToolSettingWrapperBase
+	{
+		/// <summary>
+		/// Reads the first 8 bytes of the handle as the setting pointer, which assumes 64-bit
+		/// pointers.
+		/// </summary>
+		internal unsafe BriviVel.ImageCore.ABI.ImageCoreBlock32* Abi() { var res = *(long*)NativeObj(); GC.KeepAlive(this); return (BriviVel.ImageCore.ABI.ImageCoreBlock32*)res; }
+	}
+}

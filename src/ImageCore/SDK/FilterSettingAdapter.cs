@@ -1,0 +1,19 @@
+using BriviVel.ABI;
+using BriviVel.ImageCore.ABI;
+
+#pragma warning disable 0108
+namespace BriviVel.ImageCore.SDK
+{
+	/// <summary>
+	/// Adapts a native gain setting, and only from a NativeBlock24Slot06 owner.
+	/// </summary>
+	internal class FilterSettingAdapter: BriviVel.ABI.FilterWrapper, BriviVel.ImageCore.SDK.IGainSetting
+	{
+		internal unsafe FilterSettingAdapter(NativeBlock24Slot06 *owner, ImageCoreBlock33 *abiSetting): base(owner, abiSetting) {}
+
+		/// <summary>
+		/// Forwards to Abi, so it throws if no native object is attached.
+		/// </summary>
+		public unsafe virtual ImageCoreBlock33* AbiSetting() { return Abi(); }
+	}
+}
