@@ -4,6 +4,10 @@ namespace BriviVel.ABI
 
     internal class ScreenBitmapJobMarshaler : NativeObjectWrapper
     {
+        internal unsafe ScreenBitmapJobMarshaler(NativeBlock16Slot050* nativeObj) : base(nativeObj)
+        {
+        }
+
         internal unsafe BriviVel.ImageCore.ABI.IScreenBitmapJob* Abi()
         {
             BriviVel.ImageCore.ABI.IScreenBitmapJob* __ret = NativeModule.ToScreenBitmapJobAbi(NativeObj());

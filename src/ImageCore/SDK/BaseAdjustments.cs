@@ -74,5 +74,28 @@ namespace BriviVel.ImageCore.SDK
 			// Keeps the object alive until all three native reads have finished.
 			GC.KeepAlive(this);
 		}
+
+		/// <summary>
+		/// Creates base adjustments: the engine makes the native object.
+		/// </summary>
+		public unsafe BaseAdjustments() : this((NativeAdjustmentsOwner*)NativeEngine.Create("BaseAdjustments"))
+		{
+		}
+
+		private unsafe BaseAdjustments(NativeAdjustmentsOwner *owner) : this(owner, *(IBaseAdjustments**)owner)
+		{
+			// The wrapper holds the native object through a holder of its own.
+			Symbols.Global_IONative_PrimitiveTypes_DeleteImmediateResult_UInt32(owner, 1);
+		}
+
+		/// <summary>
+		/// Equal when both wrap the same native object.
+		/// </summary>
+		public unsafe bool Equals(BaseAdjustments other)
+		{
+			if (object.ReferenceEquals(other, null))
+				return false;
+			return AbiBaseAdjustments() == other.AbiBaseAdjustments();
+		}
 	}
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Drawing;
+using BriviVel.ABI;
+using BriviVel.ImageCore.ABI;
 
 namespace BriviVel.ImageCore.SDK
 {
@@ -20,6 +22,26 @@ namespace BriviVel.ImageCore.SDK
         private ThresholdWarningAdjustments m_shadowWarning;
         private FocusMaskAdjustments m_focusMask;
         private ProcessGeometryAdjustments m_processGeometry;
+        private BriviVel.ABI.ScreenBitmapJobMarshaler m_nativeWrapper;
+
+        /// <summary>
+        /// Creates a screen bitmap job: the engine makes the native job, and each setting shares it.
+        /// </summary>
+        public unsafe ScreenBitmapJob()
+        {
+            m_nativeWrapper = new ScreenBitmapJobMarshaler((NativeBlock16Slot050*)NativeEngine.Create("ScreenBitmapJob"));
+            NativeBlock16Slot050* owner = m_nativeWrapper.NativeObj();
+            IScreenBitmapJob* job = Abi();
+            m_screenColorProfile = new Setting<ColorProfile>(new ProfileSettingAdapter(owner, (ImageCoreBlock08*)NativeEngine.Find(job, "ScreenColorProfile")));
+            m_outputColorProfile = new Setting<ColorProfile>(new ProfileSettingAdapter(owner, (ImageCoreBlock08*)NativeEngine.Find(job, "OutputColorProfile")));
+            m_colorCorrectionPreview = new Setting<bool>(new ThumbnailSettingAdapter(owner, (ImageCoreBlock13*)NativeEngine.Find(job, "ColorCorrectionPreview")));
+            m_screenDPI = new Setting<Single>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ScreenDPI")));
+            m_exposureWarning = new ThresholdWarningAdjustments((IThresholdWarningAdjustments*)NativeEngine.Find(job, "ExposureWarning"));
+            m_shadowWarning = new ThresholdWarningAdjustments((IThresholdWarningAdjustments*)NativeEngine.Find(job, "ShadowWarning"));
+            m_focusMask = new FocusMaskAdjustments((IFocusMaskAdjustments*)NativeEngine.Find(job, "FocusMask"));
+            m_processGeometry = new ProcessGeometryAdjustments((IProcessGeometryAdjustments*)NativeEngine.Find(job, "ProcessGeometry"));
+            GC.KeepAlive(this);
+        }
 
 		/// <summary>
 		/// Hands out the native job pointer; KeepAlive stops the finalizer from freeing the native
@@ -40,6 +62,18 @@ namespace BriviVel.ImageCore.SDK
             // A non-ScreenBitmapJob argument becomes null here, so the typed Equals decides the
             // result.
             return Equals(obj as ScreenBitmapJob);
+        }
+        /// <summary>
+        /// Equal when both wrap the same native job.
+        /// </summary>
+        public unsafe bool Equals(ScreenBitmapJob other)
+        {
+            if (object.ReferenceEquals(other, null))
+            {
+                return false;
+            }
+
+            return Abi() == other.Abi();
         }
         /// <summary>
         /// ScreenBitmapJob equality operator

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Collections.Generic;
+using BriviVel.ABI;
+using BriviVel.ImageCore.ABI;
 
 namespace BriviVel.ImageCore.SDK
 {
@@ -41,6 +43,40 @@ namespace BriviVel.ImageCore.SDK
             BriviVel.ImageCore.ABI.ITiffFileJob* result = m_nativeWrapper.Abi();
             GC.KeepAlive(this);
             return result;
+        }
+
+        /// <summary>
+        /// Creates a TIFF file job: the engine makes the native job, and each setting shares it.
+        /// </summary>
+        public unsafe TiffFileJob()
+        {
+            m_nativeWrapper = new NativeTiffJobBinding((NativeBlock24Slot05*)NativeEngine.Create("TiffFileJob"));
+            NativeBlock24Slot05* owner = m_nativeWrapper.NativeObj();
+            ITiffFileJob* job = Abi();
+            m_processQuality = new Setting<ProcessQuality>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ProcessQuality")));
+            m_outputsharpening = new OutputSharpeningSettings((IOutputSharpeningSettings*)NativeEngine.Find(job, "OutputSharpening"));
+            m_guides = new Setting<List<Guide>>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "Guides")));
+            m_skipThumbnail = new Setting<bool>(new ThumbnailSettingAdapter(owner, (ImageCoreBlock13*)NativeEngine.Find(job, "SkipThumbnail")));
+            m_resolution = new Setting<Resolution>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "Resolution")));
+            m_compression = new Setting<TiffCompression>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "Compression")));
+            m_tileDimension = new Setting<uint>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "TileDimension")));
+            m_colorDepth = new Setting<ColorDepth>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ColorDepth")));
+            m_scale = new BoundSetting<float>(new BoundSettingProxy2(owner, (ImageCoreBlock01*)NativeEngine.Find(job, "Scale")));
+            m_outputColorProfile = new Setting<ColorProfile>(new ProfileSettingAdapter(owner, (ImageCoreBlock08*)NativeEngine.Find(job, "ColorProfile")));
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Equal when both wrap the same native job.
+        /// </summary>
+        public unsafe bool Equals(TiffFileJob other)
+        {
+            if (object.ReferenceEquals(other, null))
+            {
+                return false;
+            }
+
+            return Abi() == other.Abi();
         }
 
         /// <summary>
