@@ -34,9 +34,9 @@ namespace BriviVel.ABI
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			// Only the finalizer path, where disposing is false, deletes the native object; an
-			// explicit dispose does nothing here.
-			if (!disposing)
+			if (disposing)
+				Destroy();
+			else
 				DeleteNative();
 		}
 	}
