@@ -11,7 +11,7 @@ namespace BriviVel
 		/// </summary>
 		internal class NativeObjectWrapper
 		{
-			private unsafe ABI.NativeBlock16Slot050* m_nativeObj;
+			private unsafe ABI.ScreenBitmapJobOwner* m_nativeObj;
 			~NativeObjectWrapper()
 			{
 				// The finalizer runs on the finalizer thread, so DeleteNative must not touch other
@@ -19,17 +19,17 @@ namespace BriviVel
 				DeleteNative();
 			}
 
-			internal unsafe NativeObjectWrapper(ABI.NativeBlock16Slot050* nativeObj)
+			internal unsafe NativeObjectWrapper(ABI.ScreenBitmapJobOwner* nativeObj)
 			{
 				m_nativeObj = nativeObj;
 			}
 
-			internal unsafe ABI.NativeBlock16Slot050* NativeObj()
+			internal unsafe ABI.ScreenBitmapJobOwner* NativeObj()
 			{
-				ABI.NativeBlock16Slot050* ret = m_nativeObj;
+				ABI.ScreenBitmapJobOwner* ret = m_nativeObj;
 				// A null pointer means the object was deleted or never set, so callers get an
 				// exception instead of an invalid native access.
-				if (ret == (ABI.NativeBlock16Slot050*)0)
+				if (ret == (ABI.ScreenBitmapJobOwner*)0)
 				{
 					throw new NullReferenceException();
 				}
@@ -39,14 +39,14 @@ namespace BriviVel
 			{
 				// The pointer is copied into a local before the check, so the delete and the reset
 				// act on the same value.
-				ABI.NativeBlock16Slot050* nativeObj = m_nativeObj;
-				if (nativeObj != (ABI.NativeBlock16Slot050*)0)
+				ABI.ScreenBitmapJobOwner* nativeObj = m_nativeObj;
+				if (nativeObj != (ABI.ScreenBitmapJobOwner*)0)
 				{
 					ABI.Symbols.Global_IONative_PrimitiveTypes_DeleteImmediateResult_UInt32((nativeObj), 1);
 				}
 				// Zeroing the pointer makes a second DeleteNative a no-op and makes NativeObj
 				// throw from then on.
-				m_nativeObj = (ABI.NativeBlock16Slot050*)0;
+				m_nativeObj = (ABI.ScreenBitmapJobOwner*)0;
 			}
 			/// <summary>
 			/// This attribute lets the method catch corrupted-state exceptions raised by native
@@ -156,21 +156,21 @@ namespace BriviVel
 
 		internal partial class NativeTiffJobWrapper
 		{
-			private unsafe ABI.NativeBlock24Slot05* m_nativeObj;
+			private unsafe ABI.TiffFileJobOwner* m_nativeObj;
 			~NativeTiffJobWrapper()
 			{
 				DeleteNative();
 			}
 
-			internal unsafe NativeTiffJobWrapper(ABI.NativeBlock24Slot05* nativeObj)
+			internal unsafe NativeTiffJobWrapper(ABI.TiffFileJobOwner* nativeObj)
 			{
 				m_nativeObj = nativeObj;
 			}
 
-			internal unsafe ABI.NativeBlock24Slot05* NativeObj()
+			internal unsafe ABI.TiffFileJobOwner* NativeObj()
 			{
-				ABI.NativeBlock24Slot05* ret = m_nativeObj;
-				if (ret == (ABI.NativeBlock24Slot05*)0)
+				ABI.TiffFileJobOwner* ret = m_nativeObj;
+				if (ret == (ABI.TiffFileJobOwner*)0)
 				{
 					throw new NullReferenceException();
 				}

@@ -184,7 +184,7 @@ namespace BriviVel.ABI
 
 	internal static unsafe class NativeModule
 	{
-		internal static BriviVel.ImageCore.ABI.IScreenBitmapJob* ToScreenBitmapJobAbi(NativeBlock16Slot050* holder)
+		internal static BriviVel.ImageCore.ABI.IScreenBitmapJob* ToScreenBitmapJobAbi(ScreenBitmapJobOwner* holder)
 		{
 			return *(BriviVel.ImageCore.ABI.IScreenBitmapJob**)holder;
 		}

@@ -17,11 +17,11 @@ namespace BriviVel.ImageCore.SDK {
         /// Each overload only differs in the owner pointer type; all hand the same ABI pointer to
         /// the base, so adding an owner kind means adding another overload here.
         /// </summary>
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.NativeBlock24Slot06* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe BoundSettingProxy2(BriviVel.ABI.VignettingAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.ExposureOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe BoundSettingProxy2(BriviVel.ABI.BlackAndWhiteAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.CropOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe BoundSettingProxy2(BriviVel.ABI.FilmGrainAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
         internal unsafe BoundSettingProxy2(BriviVel.ABI.ToneOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
@@ -54,13 +54,13 @@ namespace BriviVel.ImageCore.SDK {
         }
         internal unsafe BoundSettingProxy2(BriviVel.ABI.VignetteOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.GrainOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe BoundSettingProxy2(BriviVel.ABI.JpegFileJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
         internal unsafe BoundSettingProxy2(BriviVel.ABI.NativeRenderOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.DehazeOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe BoundSettingProxy2(BriviVel.ABI.MemoryBitmapJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.NativeBlock24Slot05* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe BoundSettingProxy2(BriviVel.ABI.TiffFileJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
     }
 }

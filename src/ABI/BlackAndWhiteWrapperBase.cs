@@ -6,22 +6,22 @@ namespace BriviVel.ABI
 {
 	internal partial class BlackAndWhiteWrapperBase
 	{
-		private unsafe ExposureOwner *m_nativeObj;
+		private unsafe BlackAndWhiteAdjustmentsOwner *m_nativeObj;
 
 		private void Destroy()
 		{
 			DeleteNative();
 		}
 
-		internal unsafe BlackAndWhiteWrapperBase(ExposureOwner *nativeObj)
+		internal unsafe BlackAndWhiteWrapperBase(BlackAndWhiteAdjustmentsOwner *nativeObj)
 		{
 			m_nativeObj = nativeObj;
 		}
 
 		/// <summary>
-		/// Gets the pointer to ExposureOwner or throws a <see cref="NullReferenceException"/> if the pointer is invalid.
+		/// Gets the pointer to BlackAndWhiteAdjustmentsOwner or throws a <see cref="NullReferenceException"/> if the pointer is invalid.
 		/// </summary>
-		internal unsafe ExposureOwner *NativeObj()
+		internal unsafe BlackAndWhiteAdjustmentsOwner *NativeObj()
 		{
 			// A null handle means no native object is attached; this method throws rather than
 			// returning null.

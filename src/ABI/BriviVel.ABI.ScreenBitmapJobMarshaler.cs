@@ -4,7 +4,7 @@ namespace BriviVel.ABI
 
     internal class ScreenBitmapJobMarshaler : NativeObjectWrapper
     {
-        internal unsafe ScreenBitmapJobMarshaler(NativeBlock16Slot050* nativeObj) : base(nativeObj)
+        internal unsafe ScreenBitmapJobMarshaler(ScreenBitmapJobOwner* nativeObj) : base(nativeObj)
         {
         }
 

@@ -6,22 +6,22 @@ namespace BriviVel.ABI
 {
 	internal partial class FilmGrainWrapperBase
 	{
-		private unsafe CropOwner *m_nativeObj;
+		private unsafe FilmGrainAdjustmentsOwner *m_nativeObj;
 
 		private void Destroy()
 		{
 			DeleteNative();
 		}
 
-		internal unsafe FilmGrainWrapperBase(CropOwner *nativeObj)
+		internal unsafe FilmGrainWrapperBase(FilmGrainAdjustmentsOwner *nativeObj)
 		{
 			m_nativeObj = nativeObj;
 		}
 
 		/// <summary>
-		/// Gets the pointer to CropOwner or throws a <see cref="NullReferenceException"/> if the pointer is invalid.
+		/// Gets the pointer to FilmGrainAdjustmentsOwner or throws a <see cref="NullReferenceException"/> if the pointer is invalid.
 		/// </summary>
-		internal unsafe CropOwner *NativeObj()
+		internal unsafe FilmGrainAdjustmentsOwner *NativeObj()
 		{
 			// A null handle means no native object is attached; this method throws rather than
 			// returning null.

@@ -17,7 +17,7 @@ namespace BriviVel.ABI {
 
   [NativeCppClass]
   [StructLayout(LayoutKind.Sequential, Size = 24)]
-  internal unsafe struct NativeBlock24Slot05
+  internal unsafe struct TiffFileJobOwner
   {
     private long data;
 
@@ -25,7 +25,7 @@ namespace BriviVel.ABI {
 
   [NativeCppClass]
   [StructLayout(LayoutKind.Sequential, Size = 24)]
-  internal unsafe struct NativeBlock24Slot06
+  internal unsafe struct VignettingAdjustmentsOwner
   {
     private long data;
 
@@ -33,7 +33,7 @@ namespace BriviVel.ABI {
 
   [NativeCppClass]
   [StructLayout(LayoutKind.Sequential, Size = 16)]
-  internal unsafe struct NativeBlock16Slot050
+  internal unsafe struct ScreenBitmapJobOwner
   {
     private long data;
 
@@ -81,7 +81,7 @@ namespace BriviVel.ABI {
 
   [NativeCppClass]
   [StructLayout(LayoutKind.Sequential, Size = 16)]
-  internal unsafe struct ExposureOwner
+  internal unsafe struct BlackAndWhiteAdjustmentsOwner
   {
     private long data;
 
@@ -89,7 +89,7 @@ namespace BriviVel.ABI {
 
   [NativeCppClass]
   [StructLayout(LayoutKind.Sequential, Size = 16)]
-  internal unsafe struct CropOwner
+  internal unsafe struct FilmGrainAdjustmentsOwner
   {
     private long data;
 
@@ -97,7 +97,7 @@ namespace BriviVel.ABI {
 
   [NativeCppClass]
   [StructLayout(LayoutKind.Sequential, Size = 16)]
-  internal unsafe struct GrainOwner
+  internal unsafe struct JpegFileJobOwner
   {
     private long data;
 
@@ -105,7 +105,7 @@ namespace BriviVel.ABI {
 
   [NativeCppClass]
   [StructLayout(LayoutKind.Sequential, Size = 16)]
-  internal unsafe struct DehazeOwner
+  internal unsafe struct MemoryBitmapJobOwner
   {
     private long data;
 

@@ -45,7 +45,7 @@ namespace BriviVel.ABI
 
 	internal partial class NativeTiffJobBinding
 	{
-		internal unsafe NativeTiffJobBinding(NativeBlock24Slot05* nativeObj) : base(nativeObj) {}
+		internal unsafe NativeTiffJobBinding(TiffFileJobOwner* nativeObj) : base(nativeObj) {}
 	}
 
 	internal partial class NativeWrapperBase2
@@ -75,7 +75,7 @@ namespace BriviVel.ABI
 
 	internal partial class VignettingAdjustmentsWrapper
 	{
-		internal unsafe VignettingAdjustmentsWrapper(NativeBaseHandle *owner, IVignettingAdjustments* abi) : base((NativeBlock24Slot06*)Symbols.ShareHolder(owner, abi)) {}
+		internal unsafe VignettingAdjustmentsWrapper(NativeBaseHandle *owner, IVignettingAdjustments* abi) : base((VignettingAdjustmentsOwner*)Symbols.ShareHolder(owner, abi)) {}
 	}
 
 	internal partial class BlackAndWhiteWrapperBase
@@ -85,7 +85,7 @@ namespace BriviVel.ABI
 
 	internal partial class BlackAndWhiteAdjustmentsWrapper
 	{
-		internal unsafe BlackAndWhiteAdjustmentsWrapper(NativeBaseHandle *owner, IBlackAndWhiteAdjustments* abi) : base((ExposureOwner*)Symbols.ShareHolder(owner, abi)) {}
+		internal unsafe BlackAndWhiteAdjustmentsWrapper(NativeBaseHandle *owner, IBlackAndWhiteAdjustments* abi) : base((BlackAndWhiteAdjustmentsOwner*)Symbols.ShareHolder(owner, abi)) {}
 	}
 
 	internal partial class FilmGrainWrapperBase
@@ -95,6 +95,6 @@ namespace BriviVel.ABI
 
 	internal partial class FilmGrainAdjustmentsWrapper
 	{
-		internal unsafe FilmGrainAdjustmentsWrapper(NativeBaseHandle *owner, IFilmGrainAdjustments* abi) : base((CropOwner*)Symbols.ShareHolder(owner, abi)) {}
+		internal unsafe FilmGrainAdjustmentsWrapper(NativeBaseHandle *owner, IFilmGrainAdjustments* abi) : base((FilmGrainAdjustmentsOwner*)Symbols.ShareHolder(owner, abi)) {}
 	}
 }

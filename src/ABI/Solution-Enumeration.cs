@@ -47,7 +47,7 @@ namespace BriviVel.ABI {
 }
 namespace BriviVel.ImageCore.SDK {
     internal class SettingProxy2 : BriviVel.ABI.SettingHandle, IToggleSetting {
-        internal unsafe SettingProxy2(BriviVel.ABI.NativeBlock24Slot06* owner, BriviVel.ImageCore.ABI.ImageCoreBlock12* abiSetting) : base(owner, abiSetting) {
+        internal unsafe SettingProxy2(BriviVel.ABI.VignettingAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock12* abiSetting) : base(owner, abiSetting) {
         }
         public virtual unsafe BriviVel.ImageCore.ABI.ImageCoreBlock12* AbiSetting() {
             return Abi();

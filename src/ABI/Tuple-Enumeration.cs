@@ -44,7 +44,7 @@ namespace BriviVel.ImageCore.SDK {
         /// <summary>
         /// Forwards owner and ABI pointer to the base unchanged.
         /// </summary>
-        internal unsafe CropProxy(BriviVel.ABI.CropOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock24* abiSetting) : base(owner, abiSetting) {
+        internal unsafe CropProxy(BriviVel.ABI.FilmGrainAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock24* abiSetting) : base(owner, abiSetting) {
         }
         public virtual unsafe BriviVel.ImageCore.ABI.ImageCoreBlock24* AbiSetting() {
             return Abi();

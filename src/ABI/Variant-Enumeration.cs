@@ -47,7 +47,7 @@ namespace BriviVel.ImageCore.SDK {
         /// The owner pointer is passed through untouched; this proxy adds only the typed AbiSetting
         /// accessor.
         /// </summary>
-        internal unsafe ExposureProxy(BriviVel.ABI.ExposureOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock18* abiSetting) : base(owner, abiSetting) {
+        internal unsafe ExposureProxy(BriviVel.ABI.BlackAndWhiteAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock18* abiSetting) : base(owner, abiSetting) {
         }
         public virtual unsafe BriviVel.ImageCore.ABI.ImageCoreBlock18* AbiSetting() {
             return Abi();

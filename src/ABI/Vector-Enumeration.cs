@@ -61,7 +61,7 @@ namespace BriviVel.ImageCore.SDK {
         }
         internal unsafe ColorProxy(BriviVel.ABI.TintOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock02* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe ColorProxy(BriviVel.ABI.GrainOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock02* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe ColorProxy(BriviVel.ABI.JpegFileJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock02* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
     }
 }

@@ -6,22 +6,22 @@ namespace BriviVel.ABI
 {
 	internal partial class VignettingWrapperBase
 	{
-		private unsafe NativeBlock24Slot06 *m_nativeObj;
+		private unsafe VignettingAdjustmentsOwner *m_nativeObj;
 
 		private void Destroy()
 		{
 			DeleteNative();
 		}
 
-		internal unsafe VignettingWrapperBase(NativeBlock24Slot06 *nativeObj)
+		internal unsafe VignettingWrapperBase(VignettingAdjustmentsOwner *nativeObj)
 		{
 			m_nativeObj = nativeObj;
 		}
 
 		/// <summary>
-		/// Gets the pointer to NativeBlock24Slot06 or throws a <see cref="NullReferenceException"/> if the pointer is invalid.
+		/// Gets the pointer to VignettingAdjustmentsOwner or throws a <see cref="NullReferenceException"/> if the pointer is invalid.
 		/// </summary>
-		internal unsafe NativeBlock24Slot06 *NativeObj()
+		internal unsafe VignettingAdjustmentsOwner *NativeObj()
 		{
 			// A null handle means no native object is attached; this method throws rather than
 			// returning null.

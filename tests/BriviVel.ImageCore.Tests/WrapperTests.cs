@@ -11,7 +11,7 @@ namespace BriviVel.ImageCore.Tests
 		[Fact]
 		public unsafe void DeleteNativeFreesTheHolderOnceAndNativeObjThrowsAfter()
 		{
-			var wrapper = new NativeObjectWrapper((NativeBlock16Slot050*)NativeEngine.Create("ScreenBitmapJob"));
+			var wrapper = new NativeObjectWrapper((ScreenBitmapJobOwner*)NativeEngine.Create("ScreenBitmapJob"));
 			Assert.True(wrapper.NativeObj() != null);
 
 			wrapper.DeleteNative();
@@ -34,8 +34,8 @@ namespace BriviVel.ImageCore.Tests
 				new FilmGrainAdjustmentsWrapper((NativeBaseHandle*)adjustments, (IFilmGrainAdjustments*)NativeEngine.Find(abi, "FilmGrain")),
 				new BaseAdjustmentsWrapper((NativeAdjustmentsOwner*)adjustments, (IBaseAdjustments*)abi),
 				new BoundSettingHandle(job, (ImageCoreBlock01*)setting),
-				new HandleAbiAccessor((GrainOwner*)NativeEngine.Create("JpegFileJob")),
-				new SessionAbiAccessor((DehazeOwner*)NativeEngine.Create("MemoryBitmapJob")),
+				new HandleAbiAccessor((JpegFileJobOwner*)NativeEngine.Create("JpegFileJob")),
+				new SessionAbiAccessor((MemoryBitmapJobOwner*)NativeEngine.Create("MemoryBitmapJob")),
 				new ObjectAbiAccessor(job, (ImageCoreBlock22*)setting),
 				new ResourceAbiAccessor(job, (ImageCoreBlock28*)setting),
 				new WrapperAbiAccessor(job, (ImageCoreBlock08*)setting),

@@ -5,11 +5,11 @@ using BriviVel.ImageCore.ABI;
 namespace BriviVel.ImageCore.SDK
 {
 	/// <summary>
-	/// Adapts a native gain setting, and only from a NativeBlock24Slot06 owner.
+	/// Adapts a native gain setting, and only from a VignettingAdjustmentsOwner owner.
 	/// </summary>
 	internal class FilterSettingAdapter: BriviVel.ABI.FilterWrapper, BriviVel.ImageCore.SDK.IGainSetting
 	{
-		internal unsafe FilterSettingAdapter(NativeBlock24Slot06 *owner, ImageCoreBlock33 *abiSetting): base(owner, abiSetting) {}
+		internal unsafe FilterSettingAdapter(VignettingAdjustmentsOwner *owner, ImageCoreBlock33 *abiSetting): base(owner, abiSetting) {}
 
 		/// <summary>
 		/// Forwards to Abi, so it throws if no native object is attached.

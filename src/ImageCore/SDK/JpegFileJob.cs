@@ -12,8 +12,8 @@ namespace BriviVel.ImageCore.SDK
         /// </summary>
         public unsafe JpegFileJob()
         {
-            m_nativeWrapper = new HandleAbiAccessor((GrainOwner*)NativeEngine.Create("JpegFileJob"));
-            GrainOwner* owner = m_nativeWrapper.NativeObj();
+            m_nativeWrapper = new HandleAbiAccessor((JpegFileJobOwner*)NativeEngine.Create("JpegFileJob"));
+            JpegFileJobOwner* owner = m_nativeWrapper.NativeObj();
             IJpegFileJob* job = Abi();
             m_processQuality = new Setting<ProcessQuality>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ProcessQuality")));
             m_guides = new Setting<List<Guide>>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "Guides")));

@@ -12,8 +12,8 @@ namespace BriviVel.ImageCore.SDK
         /// </summary>
         public unsafe MemoryBitmapJob()
         {
-            m_nativeWrapper = new SessionAbiAccessor((DehazeOwner*)NativeEngine.Create("MemoryBitmapJob"));
-            DehazeOwner* owner = m_nativeWrapper.NativeObj();
+            m_nativeWrapper = new SessionAbiAccessor((MemoryBitmapJobOwner*)NativeEngine.Create("MemoryBitmapJob"));
+            MemoryBitmapJobOwner* owner = m_nativeWrapper.NativeObj();
             IMemoryBitmapJob* job = Abi();
             m_processQuality = new Setting<ProcessQuality>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ProcessQuality")));
             m_outputsharpening = new OutputSharpeningSettings((IOutputSharpeningSettings*)NativeEngine.Find(job, "OutputSharpening"));

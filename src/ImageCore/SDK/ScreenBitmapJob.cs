@@ -29,8 +29,8 @@ namespace BriviVel.ImageCore.SDK
         /// </summary>
         public unsafe ScreenBitmapJob()
         {
-            m_nativeWrapper = new ScreenBitmapJobMarshaler((NativeBlock16Slot050*)NativeEngine.Create("ScreenBitmapJob"));
-            NativeBlock16Slot050* owner = m_nativeWrapper.NativeObj();
+            m_nativeWrapper = new ScreenBitmapJobMarshaler((ScreenBitmapJobOwner*)NativeEngine.Create("ScreenBitmapJob"));
+            ScreenBitmapJobOwner* owner = m_nativeWrapper.NativeObj();
             IScreenBitmapJob* job = Abi();
             m_screenColorProfile = new Setting<ColorProfile>(new ProfileSettingAdapter(owner, (ImageCoreBlock08*)NativeEngine.Find(job, "ScreenColorProfile")));
             m_outputColorProfile = new Setting<ColorProfile>(new ProfileSettingAdapter(owner, (ImageCoreBlock08*)NativeEngine.Find(job, "OutputColorProfile")));

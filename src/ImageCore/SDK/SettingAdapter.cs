@@ -10,8 +10,8 @@ namespace BriviVel.ImageCore.SDK
 		/// One adapter type serves settings from many owners. Each constructor only selects the
 		/// owner pointer type and forwards it unchanged to the base wrapper.
 		/// </summary>
-		internal unsafe SettingAdapter(NativeBlock24Slot06 *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
-		internal unsafe SettingAdapter(ExposureOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
+		internal unsafe SettingAdapter(VignettingAdjustmentsOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
+		internal unsafe SettingAdapter(BlackAndWhiteAdjustmentsOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 
 		/// <summary>
 		/// Returns the same pointer as Abi, exposed through the ITintSetting side of this adapter.
@@ -30,13 +30,13 @@ namespace BriviVel.ImageCore.SDK
 		internal unsafe SettingAdapter(NoiseOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 		internal unsafe SettingAdapter(AdjustmentOwner04 *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 		internal unsafe SettingAdapter(LensOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
-		internal unsafe SettingAdapter(GrainOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
+		internal unsafe SettingAdapter(JpegFileJobOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 		internal unsafe SettingAdapter(NativeRenderOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
-		internal unsafe SettingAdapter(DehazeOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
+		internal unsafe SettingAdapter(MemoryBitmapJobOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 		internal unsafe SettingAdapter(AdjustmentOwner06 *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 		internal unsafe SettingAdapter(NativeBlock24Slot04 *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 		internal unsafe SettingAdapter(NativeSettingOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 		internal unsafe SettingAdapter(SharpenOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
-		internal unsafe SettingAdapter(NativeBlock24Slot05 *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
+		internal unsafe SettingAdapter(TiffFileJobOwner *owner, ImageCoreBlock04 *abiSetting): base(owner, abiSetting) {}
 	}
 }

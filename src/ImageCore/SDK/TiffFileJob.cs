@@ -50,8 +50,8 @@ namespace BriviVel.ImageCore.SDK
         /// </summary>
         public unsafe TiffFileJob()
         {
-            m_nativeWrapper = new NativeTiffJobBinding((NativeBlock24Slot05*)NativeEngine.Create("TiffFileJob"));
-            NativeBlock24Slot05* owner = m_nativeWrapper.NativeObj();
+            m_nativeWrapper = new NativeTiffJobBinding((TiffFileJobOwner*)NativeEngine.Create("TiffFileJob"));
+            TiffFileJobOwner* owner = m_nativeWrapper.NativeObj();
             ITiffFileJob* job = Abi();
             m_processQuality = new Setting<ProcessQuality>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ProcessQuality")));
             m_outputsharpening = new OutputSharpeningSettings((IOutputSharpeningSettings*)NativeEngine.Find(job, "OutputSharpening"));

@@ -5,11 +5,11 @@ using BriviVel.ImageCore.ABI;
 namespace BriviVel.ImageCore.SDK
 {
 	/// <summary>
-	/// Adapts a native step setting, and only from a NativeBlock24Slot06 owner.
+	/// Adapts a native step setting, and only from a VignettingAdjustmentsOwner owner.
 	/// </summary>
 	internal class ToolSettingAdapter: BriviVel.ABI.ToolSettingWrapper, BriviVel.ImageCore.SDK.IStepSetting
 	{
-		internal unsafe ToolSettingAdapter(NativeBlock24Slot06 *owner, ImageCoreBlock32 *abiSetting): base(owner, abiSetting) {}
+		internal unsafe ToolSettingAdapter(VignettingAdjustmentsOwner *owner, ImageCoreBlock32 *abiSetting): base(owner, abiSetting) {}
 
 		/// <summary>
 		/// Forwards to Abi, so it throws if no native object is attached.
