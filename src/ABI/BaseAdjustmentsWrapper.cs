@@ -2,7 +2,7 @@ using System;
 
 namespace BriviVel.ABI
 {
-	internal partial class BaseAdjustmentsWrapper: NativeWrapperBase2
+	internal partial class BaseAdjustmentsWrapper: BaseAdjustmentsWrapperBase
 	{
 		/// <summary>
 		/// Reads the first 8 bytes of the handle as the interface pointer, which assumes a 64-bit

@@ -48,7 +48,7 @@ namespace BriviVel.ABI
 		internal unsafe NativeTiffJobBinding(TiffFileJobOwner* nativeObj) : base(nativeObj) {}
 	}
 
-	internal partial class NativeWrapperBase2
+	internal partial class BaseAdjustmentsWrapperBase
 	{
 		internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; }
 	}

@@ -1,12 +1,12 @@
 // The other halves of the wrappers and setting adapters of additional_digest.cs, in its style. A constructor from (owner, abiSetting) makes a holder of its own that shares the owner's native object and points at abiSetting.
 namespace BriviVel.ABI { internal partial class NativeObjectBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
-namespace BriviVel.ABI { internal partial class NativeHandleBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
+namespace BriviVel.ABI { internal partial class NativeJpegJobWrapper { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeResourceBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeWrapperBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeBlockBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeRefBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeHolderBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
-namespace BriviVel.ABI { internal partial class NativeSessionBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
+namespace BriviVel.ABI { internal partial class NativeMemoryBitmapJobWrapper { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeStateBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class ObjectAbiAccessor { internal unsafe ObjectAbiAccessor(void* owner, global::BriviVel.ImageCore.ABI.ImageCoreBlock22* abiSetting) : base((NativeObjectHandle*)Symbols.ShareHolder(owner, abiSetting)) { } } }
 namespace BriviVel.ABI { internal partial class ResourceAbiAccessor { internal unsafe ResourceAbiAccessor(void* owner, global::BriviVel.ImageCore.ABI.ImageCoreBlock28* abiSetting) : base((NativeResourceHandle*)Symbols.ShareHolder(owner, abiSetting)) { } } }
@@ -15,8 +15,8 @@ namespace BriviVel.ABI { internal partial class BlockAbiAccessor { internal unsa
 namespace BriviVel.ABI { internal partial class RefAbiAccessor { internal unsafe RefAbiAccessor(void* owner, global::BriviVel.ImageCore.ABI.ImageCoreBlock27* abiSetting) : base((NativeRefHolder*)Symbols.ShareHolder(owner, abiSetting)) { } } }
 namespace BriviVel.ABI { internal partial class HolderAbiAccessor { internal unsafe HolderAbiAccessor(void* owner, global::BriviVel.ImageCore.ABI.ImageCoreBlock30* abiSetting) : base((NativeHolderHandle*)Symbols.ShareHolder(owner, abiSetting)) { } } }
 namespace BriviVel.ABI { internal partial class StateAbiAccessor { internal unsafe StateAbiAccessor(void* owner, global::BriviVel.ImageCore.ABI.ImageCoreBlock31* abiSetting) : base((NativeStateHandle*)Symbols.ShareHolder(owner, abiSetting)) { } } }
-namespace BriviVel.ABI { internal partial class HandleAbiAccessor { internal unsafe HandleAbiAccessor(JpegFileJobOwner* nativeObj) : base(nativeObj) { } } }
-namespace BriviVel.ABI { internal partial class SessionAbiAccessor { internal unsafe SessionAbiAccessor(MemoryBitmapJobOwner* nativeObj) : base(nativeObj) { } } }
+namespace BriviVel.ABI { internal partial class NativeJpegJobBinding { internal unsafe NativeJpegJobBinding(JpegFileJobOwner* nativeObj) : base(nativeObj) { } } }
+namespace BriviVel.ABI { internal partial class NativeMemoryBitmapJobBinding { internal unsafe NativeMemoryBitmapJobBinding(MemoryBitmapJobOwner* nativeObj) : base(nativeObj) { } } }
 namespace BriviVel.ImageCore.SDK { internal partial class ImageSettingAdapter : ISettingAccess { unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }
 namespace BriviVel.ImageCore.SDK { internal partial class BitmapSettingAdapter : ISettingAccess { internal unsafe BitmapSettingAdapter(BriviVel.ABI.ScreenBitmapJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock28* abiSetting) : base(owner, abiSetting) { } unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }
 namespace BriviVel.ImageCore.SDK { internal partial class ProfileSettingAdapter : ISettingAccess { internal unsafe ProfileSettingAdapter(BriviVel.ABI.ScreenBitmapJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock08* abiSetting) : base(owner, abiSetting) { } unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }

@@ -12,7 +12,7 @@ namespace BriviVel.ImageCore.SDK
         /// </summary>
         public unsafe JpegFileJob()
         {
-            m_nativeWrapper = new HandleAbiAccessor((JpegFileJobOwner*)NativeEngine.Create("JpegFileJob"));
+            m_nativeWrapper = new NativeJpegJobBinding((JpegFileJobOwner*)NativeEngine.Create("JpegFileJob"));
             JpegFileJobOwner* owner = m_nativeWrapper.NativeObj();
             IJpegFileJob* job = Abi();
             m_processQuality = new Setting<ProcessQuality>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ProcessQuality")));

@@ -12,7 +12,7 @@ namespace BriviVel.ImageCore.SDK
         /// </summary>
         public unsafe MemoryBitmapJob()
         {
-            m_nativeWrapper = new SessionAbiAccessor((MemoryBitmapJobOwner*)NativeEngine.Create("MemoryBitmapJob"));
+            m_nativeWrapper = new NativeMemoryBitmapJobBinding((MemoryBitmapJobOwner*)NativeEngine.Create("MemoryBitmapJob"));
             MemoryBitmapJobOwner* owner = m_nativeWrapper.NativeObj();
             IMemoryBitmapJob* job = Abi();
             m_processQuality = new Setting<ProcessQuality>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ProcessQuality")));

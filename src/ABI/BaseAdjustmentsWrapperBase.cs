@@ -4,7 +4,7 @@ using System.Runtime.ExceptionServices;
 
 namespace BriviVel.ABI
 {
-	internal partial class NativeWrapperBase2
+	internal partial class BaseAdjustmentsWrapperBase
 	{
 		private unsafe NativeBaseHandle *m_nativeObj;
 
@@ -13,7 +13,7 @@ namespace BriviVel.ABI
 			DeleteNative();
 		}
 
-		internal unsafe NativeWrapperBase2(NativeBaseHandle *nativeObj)
+		internal unsafe BaseAdjustmentsWrapperBase(NativeBaseHandle *nativeObj)
 		{
 			m_nativeObj = nativeObj;
 		}
