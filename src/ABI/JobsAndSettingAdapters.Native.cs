@@ -23,4 +23,4 @@ namespace BriviVel.ImageCore.SDK { internal partial class ProfileSettingAdapter 
 namespace BriviVel.ImageCore.SDK { internal partial class ThumbnailSettingAdapter : ISettingAccess { internal unsafe ThumbnailSettingAdapter(BriviVel.ABI.ScreenBitmapJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock13* abiSetting) : base(owner, abiSetting) { } unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }
 namespace BriviVel.ImageCore.SDK { internal partial class CropSettingAdapter : ISettingAccess { unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }
 namespace BriviVel.ImageCore.SDK { internal partial class LayerSettingAdapter : ISettingAccess { unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }
-namespace BriviVel.ImageCore.SDK { internal partial class BoundSettingProxy2 : IBoundSettingAccess { unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }
+namespace BriviVel.ImageCore.SDK { internal partial class PrimaryBoundSettingProxy : IBoundSettingAccess { unsafe void* ISettingAccess.NativeSetting() { return AbiSetting(); } } }

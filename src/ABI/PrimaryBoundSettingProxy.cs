@@ -12,30 +12,30 @@ namespace BriviVel.ABI {
     }
 }
 namespace BriviVel.ImageCore.SDK {
-    internal partial class BoundSettingProxy2 : BriviVel.ABI.BoundSettingHandle, IPrimaryBoundSetting {
+    internal partial class PrimaryBoundSettingProxy : BriviVel.ABI.BoundSettingHandle, IPrimaryBoundSetting {
         /// <summary>
         /// Each overload only differs in the owner pointer type; all hand the same ABI pointer to
         /// the base, so adding an owner kind means adding another overload here.
         /// </summary>
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.VignettingAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.VignettingAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.BlackAndWhiteAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.BlackAndWhiteAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.FilmGrainAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.FilmGrainAdjustmentsOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.ToneOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.ToneOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.ColorOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.ColorOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.ContrastOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.ContrastOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.SaturationOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.SaturationOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.HighlightOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.HighlightOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.ShadowOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.ShadowOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.NativeBlock24Slot02* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.NativeBlock24Slot02* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
         /// <summary>
         /// Reinterprets the bound-setting block as the setting block; this holds only while both
@@ -50,17 +50,17 @@ namespace BriviVel.ImageCore.SDK {
         public virtual unsafe BriviVel.ImageCore.ABI.ImageCoreBlock01* AbiBoundSetting() {
             return Abi();
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.ClarityOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.ClarityOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.VignetteOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.VignetteOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.JpegFileJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.JpegFileJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.NativeRenderOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.NativeRenderOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.MemoryBitmapJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.MemoryBitmapJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
-        internal unsafe BoundSettingProxy2(BriviVel.ABI.TiffFileJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
+        internal unsafe PrimaryBoundSettingProxy(BriviVel.ABI.TiffFileJobOwner* owner, BriviVel.ImageCore.ABI.ImageCoreBlock01* abiBoundSetting) : base(owner, abiBoundSetting) {
         }
     }
 }

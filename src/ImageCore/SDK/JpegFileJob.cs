@@ -20,8 +20,8 @@ namespace BriviVel.ImageCore.SDK
             m_outputsharpening = new OutputSharpeningSettings((IOutputSharpeningSettings*)NativeEngine.Find(job, "OutputSharpening"));
             m_skipThumbnail = new Setting<bool>(new ThumbnailSettingAdapter(owner, (ImageCoreBlock13*)NativeEngine.Find(job, "SkipThumbnail")));
             m_resolution = new Setting<Resolution>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "Resolution")));
-            m_quality = new BoundSetting<int>(new BoundSettingProxy2(owner, (ImageCoreBlock01*)NativeEngine.Find(job, "Quality")));
-            m_scale = new BoundSetting<float>(new BoundSettingProxy2(owner, (ImageCoreBlock01*)NativeEngine.Find(job, "Scale")));
+            m_quality = new BoundSetting<int>(new PrimaryBoundSettingProxy(owner, (ImageCoreBlock01*)NativeEngine.Find(job, "Quality")));
+            m_scale = new BoundSetting<float>(new PrimaryBoundSettingProxy(owner, (ImageCoreBlock01*)NativeEngine.Find(job, "Scale")));
             m_outputColorProfile = new Setting<ColorProfile>(new ProfileSettingAdapter(owner, (ImageCoreBlock08*)NativeEngine.Find(job, "ColorProfile")));
             GC.KeepAlive(this);
         }

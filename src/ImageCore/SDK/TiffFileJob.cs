@@ -61,7 +61,7 @@ namespace BriviVel.ImageCore.SDK
             m_compression = new Setting<TiffCompression>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "Compression")));
             m_tileDimension = new Setting<uint>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "TileDimension")));
             m_colorDepth = new Setting<ColorDepth>(new BitmapSettingAdapter(owner, (ImageCoreBlock28*)NativeEngine.Find(job, "ColorDepth")));
-            m_scale = new BoundSetting<float>(new BoundSettingProxy2(owner, (ImageCoreBlock01*)NativeEngine.Find(job, "Scale")));
+            m_scale = new BoundSetting<float>(new PrimaryBoundSettingProxy(owner, (ImageCoreBlock01*)NativeEngine.Find(job, "Scale")));
             m_outputColorProfile = new Setting<ColorProfile>(new ProfileSettingAdapter(owner, (ImageCoreBlock08*)NativeEngine.Find(job, "ColorProfile")));
             GC.KeepAlive(this);
         }
