@@ -29,7 +29,7 @@ namespace BriviVel
 				ABI.ScreenBitmapJobOwner* ret = m_nativeObj;
 				// A null pointer means the object was deleted or never set, so callers get an
 				// exception instead of an invalid native access.
-				if (ret == (ABI.ScreenBitmapJobOwner*)0)
+				if (ret == null)
 				{
 					throw new NullReferenceException();
 				}
@@ -40,13 +40,13 @@ namespace BriviVel
 				// The pointer is copied into a local before the check, so the delete and the reset
 				// act on the same value.
 				ABI.ScreenBitmapJobOwner* nativeObj = m_nativeObj;
-				if (nativeObj != (ABI.ScreenBitmapJobOwner*)0)
+				if (nativeObj != null)
 				{
 					ABI.Symbols.Global_IONative_PrimitiveTypes_DeleteImmediateResult_UInt32((nativeObj), 1);
 				}
 				// Zeroing the pointer makes a second DeleteNative a no-op and makes NativeObj
 				// throw from then on.
-				m_nativeObj = (ABI.ScreenBitmapJobOwner*)0;
+				m_nativeObj = null;
 			}
 			/// <summary>
 			/// This attribute lets the method catch corrupted-state exceptions raised by native
@@ -57,7 +57,7 @@ namespace BriviVel
 			{
 				// Native memory is released here only on the finalizer path (disposing false); the
 				// disposing path does nothing.
-				if (disposing == false)
+				if (!disposing)
 				{
 					DeleteNative();
 				}
@@ -83,7 +83,7 @@ namespace BriviVel
 			internal unsafe ABI.NativeObjectBase2* NativeObj()
 			{
 				ABI.NativeObjectBase2* ret = m_nativeObj;
-				if (ret == (ABI.NativeObjectBase2*)0)
+				if (ret == null)
 				{
 					throw new NullReferenceException();
 				}
@@ -92,7 +92,7 @@ namespace BriviVel
 			[HandleProcessCorruptedStateExceptions]
 			protected virtual void Dispose(bool disposing)
 			{
-				if (disposing == false)
+				if (!disposing)
 				{
 					DeleteNative();
 				}
@@ -127,7 +127,7 @@ namespace BriviVel
 			internal unsafe ABI.NativeSettingBase* NativeObj()
 			{
 				ABI.NativeSettingBase* ret = m_nativeObj;
-				if (ret == (ABI.NativeSettingBase*)0)
+				if (ret == null)
 				{
 					throw new NullReferenceException();
 				}
@@ -136,7 +136,7 @@ namespace BriviVel
 			[HandleProcessCorruptedStateExceptions]
 			protected virtual void Dispose(bool disposing)
 			{
-				if (disposing == false)
+				if (!disposing)
 				{
 					DeleteNative();
 				}
@@ -170,7 +170,7 @@ namespace BriviVel
 			internal unsafe ABI.TiffFileJobOwner* NativeObj()
 			{
 				ABI.TiffFileJobOwner* ret = m_nativeObj;
-				if (ret == (ABI.TiffFileJobOwner*)0)
+				if (ret == null)
 				{
 					throw new NullReferenceException();
 				}
@@ -179,7 +179,7 @@ namespace BriviVel
 			[HandleProcessCorruptedStateExceptions]
 			protected virtual void Dispose(bool disposing)
 			{
-				if (disposing == false)
+				if (!disposing)
 				{
 					DeleteNative();
 				}

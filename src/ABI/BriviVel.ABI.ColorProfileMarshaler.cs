@@ -6,10 +6,10 @@ namespace BriviVel.ABI
     {
         internal unsafe BriviVel.ImageCore.ABI.IColorProfile* Abi()
         {
-            BriviVel.ImageCore.ABI.IColorProfile* __ret = NativeModule.ToColorProfileAbi(NativeObj());
+            BriviVel.ImageCore.ABI.IColorProfile* result = NativeModule.ToColorProfileAbi(NativeObj());
 
             GC.KeepAlive(this);
-            return __ret;
+            return result;
         }
     }
 }

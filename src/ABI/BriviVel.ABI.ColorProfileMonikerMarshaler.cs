@@ -6,10 +6,10 @@ namespace BriviVel.ABI
     {
         internal unsafe BriviVel.ImageCore.ABI.IColorProfileMoniker* Abi()
         {
-            BriviVel.ImageCore.ABI.IColorProfileMoniker* __ret = NativeModule.ToColorProfileMonikerAbi(NativeObj());
+            BriviVel.ImageCore.ABI.IColorProfileMoniker* result = NativeModule.ToColorProfileMonikerAbi(NativeObj());
 
             GC.KeepAlive(this);
-            return __ret;
+            return result;
         }
     }
 }

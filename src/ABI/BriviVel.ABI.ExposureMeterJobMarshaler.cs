@@ -6,10 +6,10 @@ namespace BriviVel.ABI
     {
         internal unsafe BriviVel.ImageCore.ABI.IExposureMeterJob* Abi()
         {
-            BriviVel.ImageCore.ABI.IExposureMeterJob* __ret = NativeModule.ToExposureMeterJobAbi(NativeObj());
+            BriviVel.ImageCore.ABI.IExposureMeterJob* result = NativeModule.ToExposureMeterJobAbi(NativeObj());
 
             GC.KeepAlive(this);
-            return __ret;
+            return result;
         }
     }
 }

@@ -6,10 +6,10 @@ namespace BriviVel.ABI
     {
         internal unsafe BriviVel.ImageCore.ABI.IFilmCurve* Abi()
         {
-            BriviVel.ImageCore.ABI.IFilmCurve* __ret = NativeModule.ToFilmCurveAbi(NativeObj());
+            BriviVel.ImageCore.ABI.IFilmCurve* result = NativeModule.ToFilmCurveAbi(NativeObj());
 
             GC.KeepAlive(this);
-            return __ret;
+            return result;
         }
     }
 }

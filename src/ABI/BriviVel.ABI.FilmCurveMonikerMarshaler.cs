@@ -6,10 +6,10 @@ namespace BriviVel.ABI
     {
         internal unsafe BriviVel.ImageCore.ABI.IFilmCurveMoniker* Abi()
         {
-            BriviVel.ImageCore.ABI.IFilmCurveMoniker* __ret = NativeModule.ToFilmCurveMonikerAbi(NativeObj());
+            BriviVel.ImageCore.ABI.IFilmCurveMoniker* result = NativeModule.ToFilmCurveMonikerAbi(NativeObj());
 
             GC.KeepAlive(this);
-            return __ret;
+            return result;
         }
     }
 }

@@ -6,10 +6,10 @@ namespace BriviVel.ABI
     {
         internal unsafe BriviVel.ImageCore.ABI.IHistogramJob* Abi()
         {
-            BriviVel.ImageCore.ABI.IHistogramJob* __ret = NativeModule.ToHistogramJobAbi(NativeObj());
+            BriviVel.ImageCore.ABI.IHistogramJob* result = NativeModule.ToHistogramJobAbi(NativeObj());
 
             GC.KeepAlive(this);
-            return __ret;
+            return result;
         }
     }
 }

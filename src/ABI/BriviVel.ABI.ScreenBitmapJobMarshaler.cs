@@ -10,10 +10,10 @@ namespace BriviVel.ABI
 
         internal unsafe BriviVel.ImageCore.ABI.IScreenBitmapJob* Abi()
         {
-            BriviVel.ImageCore.ABI.IScreenBitmapJob* __ret = NativeModule.ToScreenBitmapJobAbi(NativeObj());
+            BriviVel.ImageCore.ABI.IScreenBitmapJob* result = NativeModule.ToScreenBitmapJobAbi(NativeObj());
 
             GC.KeepAlive(this);
-            return __ret;
+            return result;
         }
     }
 }

@@ -82,7 +82,7 @@ namespace BriviVel.ImageCore.SDK
         {
             // Null is checked by reference, because calling == here would call this same operator
             // again.
-            if (object.ReferenceEquals(lhs, null) == true)
+            if (object.ReferenceEquals(lhs, null))
             {
                 // Two nulls compare equal, and null never equals a non-null job.
                 return object.ReferenceEquals(rhs, null);
@@ -96,7 +96,7 @@ namespace BriviVel.ImageCore.SDK
         public static bool operator !=(ScreenBitmapJob lhs, ScreenBitmapJob rhs)
         {
             // Defined through == so the two operators always agree, null cases included.
-            return (lhs == rhs) == false;
+            return !(lhs == rhs);
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace BriviVel.ImageCore.SDK
         public static bool operator ==(TiffFileJob lhs, TiffFileJob rhs)
         {
             // ReferenceEquals avoids calling == again; two null jobs are equal.
-            if (object.ReferenceEquals(lhs, null) == true)
+            if (object.ReferenceEquals(lhs, null))
             {
                 return object.ReferenceEquals(rhs, null);
             }
@@ -108,7 +108,7 @@ namespace BriviVel.ImageCore.SDK
         public static bool operator !=(TiffFileJob lhs, TiffFileJob rhs)
         {
             // Negates == so null handling stays the same in both operators.
-            return (lhs == rhs) == false;
+            return !(lhs == rhs);
         }
 
 
