@@ -1,4 +1,4 @@
-// The other halves of the wrappers and setting adapters of JobsAndSettingAdapters.cs, in its style. A constructor from (owner, abiSetting) makes a holder of its own that shares the owner's native object and points at abiSetting.
+// The other halves of the wrappers and setting adapters of JobsAndSettingAdapters.cs. A constructor from (owner, abiSetting) makes a holder of its own that shares the owner's native object and points at abiSetting.
 namespace BriviVel.ABI { internal partial class NativeObjectBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeJpegJobWrapper { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
 namespace BriviVel.ABI { internal partial class NativeResourceBase { internal unsafe void DeleteNative() { NativeHolder.Delete(m_nativeObj); m_nativeObj = null; } } }
