@@ -189,7 +189,7 @@ namespace BriviVel.ImageCore.SDK {
  using System.Runtime.CompilerServices;
 
  /// <summary>
- /// Holds only a raw native pointer and no finalizer or Dispose is shown, so the native object's
+ /// Holds only a raw native pointer and has no finalizer or Dispose, so the native object's
  /// lifetime is governed elsewhere.
  /// </summary>
  public unsafe sealed class ColorProfileDatabase

@@ -11,8 +11,8 @@ namespace BriviVel.ImageCore.SDK
 	public sealed partial class ScreenBitmapJob : ProcessJob, IEquatable<ScreenBitmapJob>
 	{
         /// <summary>
-        /// Each of these settings is only read through a getter; none is reassigned in the code
-        /// shown.
+        /// Each of these settings is only read through a getter; none is reassigned after the
+        /// constructor.
         /// </summary>
         private Setting<ColorProfile> m_screenColorProfile;
         private Setting<ColorProfile> m_outputColorProfile;
